@@ -5,6 +5,9 @@ using UnityEngine;
 [Serializable]
 public partial class Script_Thruster : MonoBehaviour
 {
+    public float thrusterForce;
+    private bool isActive;
+
     public Script_Thruster()
     {
     }
