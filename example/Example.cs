@@ -13,5 +13,5 @@ particles.particleCount = int.Parse(args[1]);
 script.Update();
 var fade = script.stopThruster();
 var frames = 0;
-while (fade.MoveNext()) frames++;
-System.Console.WriteLine($"force {rocket.force.y}, light {light.intensity}, fade {frames} frames, playing {audio.isPlaying}");
+while (fade.MoveNext()) if (++frames + "" == args[2]) script.startThruster();
+System.Console.WriteLine($"force {rocket.force.y}, light {light.intensity}, fade {frames} frames, playing {audio.isPlaying}, full volume {audio.volume == 1}");

@@ -39,10 +39,10 @@ public partial class Script_Thruster : MonoBehaviour
         // From volume 1, this takes about ten 0.1 steps, each waiting at least one frame.
         while (this.GetComponent<AudioSource>().volume > 0.01f)
         {
-            this.GetComponent<AudioSource>().volume = this.GetComponent<AudioSource>().volume - 0.1f;
             // If startThruster ran during the fade, it reset volume to 1, so leaving here skips
             // Stop and keeps the loop playing.
             if (isActive) yield break;
+            this.GetComponent<AudioSource>().volume = this.GetComponent<AudioSource>().volume - 0.1f;
             yield return new WaitForSeconds(0.01f);
         }
 

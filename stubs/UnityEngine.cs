@@ -18,7 +18,7 @@ public class Transform : Component
     public Transform parent;
     public string name;
     public Component[] components;
-    List<Transform> children = new List<Transform>();
+    List<Transform> children = new();
     public Transform(Transform parent, string name, params Component[] components)
     {
         this.parent = parent;
