@@ -8,10 +8,6 @@ public partial class Script_Thruster : MonoBehaviour
     public float thrusterForce;
     private bool isActive;
 
-    public Script_Thruster()
-    {
-    }
-
     public void FixedUpdate()
     {
         // The parent must have a Rigidbody.
