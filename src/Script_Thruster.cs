@@ -38,7 +38,7 @@ public partial class Script_Thruster : MonoBehaviour
             // If startThruster ran during the fade, it reset volume to 1, so leaving here skips
             // Stop and keeps the loop playing.
             if (isActive) yield break;
-            this.GetComponent<AudioSource>().volume = this.GetComponent<AudioSource>().volume - 0.1f;
+            this.GetComponent<AudioSource>().volume -= 0.1f;
             yield return new WaitForSeconds(0.01f);
         }
 
